@@ -12,7 +12,7 @@ public class Lightning : MonoBehaviour
 	// Use this for initialization
 	public virtual void Start()
 	{
-		lineRenderer = (LineRenderer)GetComponent(typeof(LineRenderer));
+		lineRenderer = GetComponent<LineRenderer>();
 	}
 
 	/// <summary>
@@ -27,7 +27,7 @@ public class Lightning : MonoBehaviour
 		for (int i = 1; i < 4; i++)
 		{
 			// Points sit at quarter steps along the line; only x and y are jittered.
-			Vector3 pos = Vector3.Lerp(transform.localPosition, targetObject.transform.localPosition, (float)i / 4f) ;
+			Vector3 pos = Vector3.Lerp(transform.localPosition, targetObject.transform.localPosition, i / 4f);
 			pos.x += Random.Range(-0.4f, 0.4f);
 			pos.y += Random.Range(-0.4f, 0.4f);
 			lineRenderer.SetPosition(i, pos);

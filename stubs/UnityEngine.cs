@@ -76,8 +76,8 @@ public class Component
 	public GameObject gameObject;
 
 	public Transform transform => gameObject.transform;
-	public Collider collider => (Collider)GetComponent(typeof(Collider));
-	public Component GetComponent(System.Type type) => gameObject.components.Find(type.IsInstanceOfType);
+	public Collider collider => GetComponent<Collider>();
+	public T GetComponent<T>() where T : Component => (T)gameObject.components.Find(c => c is T);
 }
 
 public class MonoBehaviour : Component
