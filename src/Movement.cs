@@ -13,11 +13,9 @@ public class Movement : MonoBehaviour
 	public virtual void Update()
 	{
 		// Capture mousedown.
-		bool bMouseButton = true;
-		
 		if (bMouseDown == false)
 		{
-			if (Input.GetMouseButtonDown(0) == bMouseButton)
+			if (Input.GetMouseButtonDown(0))
 			{
 				RaycastHit vRayHit = new RaycastHit();
 				// Only a hit on this object's collider starts dragging; any press still sets
@@ -42,7 +40,7 @@ public class Movement : MonoBehaviour
 			}
 			
 			// Dragging - move object with the mouse.
-			if (bMoving == bMouseButton)
+			if (bMoving)
 			{
 			   Ray vPos = Camera.main.ScreenPointToRay(Input.mousePosition);
 			   // Keeps the object 12 units along the mouse ray, so its depth from the camera stays
