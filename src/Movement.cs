@@ -42,10 +42,10 @@ public class Movement : MonoBehaviour
 			// Dragging - move object with the mouse.
 			if (bMoving)
 			{
-			   Ray vPos = Camera.main.ScreenPointToRay(Input.mousePosition);
+			   Ray vRay = Camera.main.ScreenPointToRay(Input.mousePosition);
 			   // Keeps the object 12 units along the mouse ray, so its depth from the camera stays
 			   // fixed.
-			   transform.localPosition = vPos.GetPoint(12);
+			   transform.localPosition = vRay.GetPoint(12);
 			}
 		}
 	}
